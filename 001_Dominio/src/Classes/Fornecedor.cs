@@ -1,0 +1,11 @@
+using Dominio.Enumerations;
+
+namespace Dominio.Classes;
+
+public class Fornecedor : PessoaBase<Fornecedor>
+{
+    /// <summary>
+    /// The constructor fixes TipoPessoa as supplier.
+    /// </summary>
+    public Fornecedor() => TipoPessoa = TipoPessoa.Fornecedor;
+}

@@ -1,0 +1,14 @@
+using Dominio.DTO.Base;
+
+namespace Dominio.DTO
+{
+    /// <summary>
+    /// Complementary and fiscal notes of a movement, both optional.
+    /// </summary>
+    public class ObservacaoMovimentoDTO
+    {
+        public Guid Id { get; set; }
+        public string? Complementar { get; set; }
+        public string? Fiscal { get; set; }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Dominio.Extensions;
+
+public static class DateExtensions
+{
+    /// <summary>
+    /// Saturdays are skipped unless allowed, Sundays always; recursion advances at most two days.
+    /// </summary>
+    public static DateTime GetNextValidDate(this DateTime date, bool saturdayIsValid = false)
+    {
+        if ((date.DayOfWeek == DayOfWeek.Saturday && !saturdayIsValid) || date.DayOfWeek == DayOfWeek.Sunday)
+            return date.AddDays(1).GetNextValidDate();
+
+        return date;
+    }
+
+    public static DateTime GetLastDayOfMonth(this DateTime date) =>
+        new(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
+
+    public static bool BirthdayIn30Days(this DateTime birthDate)
+    {
+        var targetDate = DateTime.Today.AddDays(30);
+
+        // The year, month and day differences are computed but never used by the result.
+        int yearsDiff  = targetDate.Year  - birthDate.Year;
+        int monthsDiff = targetDate.Month - birthDate.Month;
+        int daysDiff   = targetDate.Day   - birthDate.Day;
+
+        if (daysDiff < 0)
+            monthsDiff -= 1;
+
+        while (monthsDiff < 0)
+        {
+            monthsDiff += 12;
+            yearsDiff  -= 1;
+        }
+
+        // Throws for a 29 February birth date in a non-leap current year.
+        var nextBirthday      = new DateTime(DateTime.Today.Year, birthDate.Month, birthDate.Day);
+        // Compares against today plus 30, so "days until" here is counted backwards from that
+        // target.
+        var daysUntilBirthday = (int)Math.Round((targetDate - nextBirthday).TotalDays);
+
+        return daysUntilBirthday >= 0 && daysUntilBirthday <= 30;
+    }
+}
