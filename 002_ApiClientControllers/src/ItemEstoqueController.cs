@@ -1,7 +1,6 @@
 using ApiClient;
 using Dominio.DTO;
 using Dominio.Info;
-using Dominio.Interfaces;
 using Dominio.Results;
 using Microsoft.Extensions.Logging;
 using System;

@@ -1,7 +1,5 @@
-using ApiClient.Interfaces;
 using Dominio.DTO;
 using Dominio.Info;
-using Dominio.Interfaces.Public;
 using Dominio.Results;
 using Microsoft.Extensions.Logging;
 using System;

@@ -1,4 +1,3 @@
-using ApiClient.Interfaces;
 using Dominio.DTO;
 using Dominio.Results;
 using Microsoft.Extensions.Logging;

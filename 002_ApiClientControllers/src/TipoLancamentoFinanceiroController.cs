@@ -1,6 +1,4 @@
-using ApiClient.Interfaces;
 using Dominio.DTO;
-using Dominio.Interfaces.Public;
 using Microsoft.Extensions.Logging;
 
 namespace ApiClient.Controllers

@@ -9,7 +9,7 @@ namespace Dominio.Classes
     {
         public Administradora()
         {
-            TipoPessoa = TipoPessoa.Administradora;
+            TipoPessoa = Enumerations.TipoPessoa.Administradora;
         }
     }
 }

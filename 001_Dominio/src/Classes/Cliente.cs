@@ -11,7 +11,7 @@ namespace Dominio.Classes
     {
         public Cliente()
         {
-            TipoPessoa = TipoPessoa.Cliente;
+            TipoPessoa = Enumerations.TipoPessoa.Cliente;
         }
 
         public string Grupo { get; set; }

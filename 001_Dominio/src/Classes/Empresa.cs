@@ -9,7 +9,7 @@ namespace Dominio.Classes;
 /// </summary>
 public class Empresa : PessoaBase<Empresa>
 {
-    public Empresa() => TipoPessoa = TipoPessoa.Empresa;
+    public Empresa() => TipoPessoa = Enumerations.TipoPessoa.Empresa;
 
     public Estoque? EstoquePadrao { get; set; }
     public GrupoEmpresarial? GrupoEmpresarial { get; set; }

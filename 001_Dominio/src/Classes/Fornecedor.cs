@@ -7,5 +7,5 @@ public class Fornecedor : PessoaBase<Fornecedor>
     /// <summary>
     /// The constructor fixes TipoPessoa as supplier.
     /// </summary>
-    public Fornecedor() => TipoPessoa = TipoPessoa.Fornecedor;
+    public Fornecedor() => TipoPessoa = Enumerations.TipoPessoa.Fornecedor;
 }

@@ -7,7 +7,7 @@ public class Funcionario : PessoaBase<Funcionario>
     /// <summary>
     /// The constructor fixes TipoPessoa as employee; CTPS and PIS are kept as text.
     /// </summary>
-    public Funcionario() => TipoPessoa = TipoPessoa.Funcionario;
+    public Funcionario() => TipoPessoa = Enumerations.TipoPessoa.Funcionario;
 
     public string CTPS { get; set; } = null!;
     public string PIS { get; set; } = null!;

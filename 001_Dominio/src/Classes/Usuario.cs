@@ -1,4 +1,3 @@
-using Dominio.Exceptions;
 using Dominio.Interface;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

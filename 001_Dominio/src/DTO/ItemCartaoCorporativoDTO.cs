@@ -1,5 +1,4 @@
 using Dominio.Interface;
-using Dominio.Utils;
 using System;
 using System.Text.Json.Serialization;
 

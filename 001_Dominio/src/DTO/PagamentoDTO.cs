@@ -1,4 +1,3 @@
-using Dominio.DTO.Base;
 using Dominio.Enumerations;
 using Dominio.Interface;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,5 +1,4 @@
 using System;
-using Dominio.DTO.Base;
 
 namespace Dominio.DTO
 {

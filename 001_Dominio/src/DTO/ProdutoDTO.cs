@@ -1,4 +1,3 @@
-using Dominio.DTO.Base;
 using Dominio.Enumerations;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -1,4 +1,3 @@
-using Dominio.DTO.Base;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dominio.DTO

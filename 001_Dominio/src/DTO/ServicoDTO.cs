@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Dominio.DTO.Base;
 using Dominio.Enumerations;
 using Dominio.Interface;
 

@@ -1,4 +1,3 @@
-using Dominio.DTO.Base;
 
 namespace Dominio.DTO
 {

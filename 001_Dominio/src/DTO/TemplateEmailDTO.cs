@@ -1,5 +1,4 @@
 using Dominio.Enumerations;
-using Dominio.DTO.Base;
 
 namespace Dominio.DTO
 {

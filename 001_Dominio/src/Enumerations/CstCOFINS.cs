@@ -1,4 +1,3 @@
-using Dominio.Enumerations.Interface;
 using System.ComponentModel;
 
 namespace Dominio.Enumerations;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Dominio.Enumerations
 {
     /// <summary>
-    /// Only the first value is explicit; the rest follow as 1 to 4 in declaration order.
+    /// Only the first value is explicit; the rest follow as 1 to 5 in declaration order.
     /// </summary>
     public enum SituacaoMovimento
     {
@@ -16,6 +16,8 @@ namespace Dominio.Enumerations
         [Description("Denegado")]
         Denegado,
         [Description("Inutilizado")]
-        Inutilizado
+        Inutilizado,
+        [Description("Enviado")]
+        Enviado
     }
 }

@@ -12,7 +12,7 @@ public static class ItemMovimentoExtensions
     public static Result<bool> ValidateFiscal(this ItemMovimentoDTO? itemMovimento)
     {
         if (itemMovimento is null)
-            return Result<bool>.Fail();
+            return Result<bool>.Fail(Error.None);
 
         var erros = new List<string>();
 
@@ -35,7 +35,7 @@ public static class ItemMovimentoExtensions
             erros.Add("Cofins não informado");
 
         if (erros.Count > 0)
-            return Result<bool>.Fail(erros: string.Join("\n", erros));
+            return Result<bool>.Fail(Error.ErroGenerico, string.Join("\n", erros));
 
         return true;
     }

@@ -1,9 +1,5 @@
 using Dominio.DTO;
 using Dominio.Enumerations;
-using Dominio.Interfaces;
-using Dominio.Interfaces.Models;
-using Dominio.Request;
-using Dominio.Response;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -68,10 +64,10 @@ namespace Dominio.Extensions
                         // first-instalment days; later ones add the interval to the previous date.
                         // Each is moved to the next valid date.
                         if (i == 1)
-                            dataAlterada = dataAlterada.AddDays(titulo.FormaPagamento.DiasPrimeiraParcela!.Value).GetNextValidDate();
+                            dataAlterada = dataAlterada.AddDays(titulo.FormaPagamento.DiasPrimeiraParcela).GetNextValidDate();
 
                         if (i != 1)
-                            dataAlterada = dataAlterada.AddDays(titulo.FormaPagamento.IntervaloDias!.Value).GetNextValidDate();
+                            dataAlterada = dataAlterada.AddDays(titulo.FormaPagamento.IntervaloDias).GetNextValidDate();
 
                         itemTitulo.DataVencimento = dataAlterada;
                         itemTitulo.Valor = valor;

@@ -1,7 +1,6 @@
 using System.Text.Json;
 using Dominio.DTO;
 using Dominio.Enumerations;
-using Dominio.Helpers;
 
 namespace Dominio.Info;
 

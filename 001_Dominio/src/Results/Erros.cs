@@ -7,9 +7,23 @@ public sealed record Error(int Code, string Description, ProblemDetails? Details
     /// </summary>
     public static readonly Error None = new(0, string.Empty);
     /// <summary>
+    /// Code of a failure caught without a more specific code.
+    /// </summary>
+    public const int ErroGenerico = 3;
+    /// <summary>
     /// A zero code prints only the description, without the "code - " prefix.
     /// </summary>
     public override string ToString() => Code == 0 ? Description : $"{Code} - {Description}";
+}
+
+/// <summary>
+/// Codes of the failures that happen on the client side, before a status code comes back;
+/// they stay apart from the HTTP status codes and from AuthenticationErrors (1001-1003).
+/// </summary>
+public static class ErrorCode
+{
+    public const int APIError = 1;
+    public const int ServerOff = 2;
 }
 
 public class ProblemDetails

@@ -85,7 +85,7 @@ namespace ApiClient.Helper
                     // first active registration, or null if none is active.
                     if (inscricoes_estaduais != null)
                     {
-                        pessoaDTO.IndicadorIe = IndicadorIe.ISENTO;
+                        pessoaDTO.IndicadorIe = IndicadorIe.ContribuinteIsento;
                         pessoaDTO.DocRegistro = inscricoes_estaduais.Where(x => x.ativo).Select(x => x.inscricao_estadual).FirstOrDefault();
                     }
 
