@@ -62,7 +62,7 @@ namespace Dominio.DTO
                 {
                     detalhes+="Referência: " + Produto.Referencia + "\t";
                 }
-                if (!string.IsNullOrWhiteSpace(Produto?.Referencia))
+                if (!string.IsNullOrWhiteSpace(Produto?.Grupo))
                 {
                     detalhes += "Grupo: " + Produto.Grupo + "\t";
                 }

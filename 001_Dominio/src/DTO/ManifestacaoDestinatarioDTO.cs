@@ -25,13 +25,13 @@ namespace Dominio.DTO
         {
             get
             {
-                // Tested in this order, and each check stops at the first prefix that matches. Any
-                // other or null Situacao maps to 1.
-                if (Situacao?.RemoveSpecialChars()?.StartsWith("operacao", StringComparison.CurrentCultureIgnoreCase) == true) return -1;
-                if (Situacao?.RemoveSpecialChars()?.StartsWith("desconhecimento", StringComparison.CurrentCultureIgnoreCase) == true) return -2; ;
-                if (Situacao?.RemoveSpecialChars()?.StartsWith("movimento", StringComparison.CurrentCultureIgnoreCase) == true) return 0;
-                if (Situacao?.RemoveSpecialChars()?.StartsWith("confirmacao", StringComparison.CurrentCultureIgnoreCase) == true) return 3;
-                if (Situacao?.RemoveSpecialChars()?.StartsWith("ciencia", StringComparison.CurrentCultureIgnoreCase) == true) return 2;
+                // Tested in this order, accents removed, and each check stops at the first prefix
+                // that matches. Any other or null Situacao maps to 1.
+                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("operacao", StringComparison.CurrentCultureIgnoreCase) == true) return -1;
+                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("desconhecimento", StringComparison.CurrentCultureIgnoreCase) == true) return -2; ;
+                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("movimento", StringComparison.CurrentCultureIgnoreCase) == true) return 0;
+                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("confirmacao", StringComparison.CurrentCultureIgnoreCase) == true) return 3;
+                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("ciencia", StringComparison.CurrentCultureIgnoreCase) == true) return 2;
                 return 1;
             }
         }

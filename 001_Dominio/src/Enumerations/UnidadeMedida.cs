@@ -20,11 +20,7 @@ public enum UnidadeMedida
     [Description("BALDE")]
     BALDE,
 
-    /// <summary>
-    /// BANDEJ carries the same label as UN, so looking a member up by Description text returns UN
-    /// first for "UNIDADE".
-    /// </summary>
-    [Description("UNIDADE")]
+    [Description("BANDEJA")]
     BANDEJ,
 
     [Description("BARRA")]

@@ -37,18 +37,20 @@ namespace Dominio.Extensions
             // codes without incrementing.
             if (alterarCodigo.Length == 4)
             {
-                if (primeiroCaracter > maxLetra)
-                {
-                    primeiroCaracter = minLetra;
-                }
-                // After Z the first letter moves on, so AZ becomes BB here. The first letter wraps
-                // to A on the next call once it passes Z.
+                // After Z the first letter moves on, so AZ becomes BA, and after ZZ comes AA.
                 if (segundoCaracter == maxLetra)
                 {
                     primeiroCaracter += 1;
                     segundoCaracter = minLetra;
                 }
-                segundoCaracter += 1;
+                else
+                {
+                    segundoCaracter += 1;
+                }
+                if (primeiroCaracter > maxLetra)
+                {
+                    primeiroCaracter = minLetra;
+                }
             }
             alterarCodigo = $"{primeiroCaracter}{segundoCaracter}";
             // Saves the new code back onto the settings object. The caller is responsible for

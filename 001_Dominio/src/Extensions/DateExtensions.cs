@@ -34,8 +34,11 @@ public static class DateExtensions
             yearsDiff  -= 1;
         }
 
-        // Throws for a 29 February birth date in a non-leap current year.
-        var nextBirthday      = new DateTime(DateTime.Today.Year, birthDate.Month, birthDate.Day);
+        // The next occurrence of the birthday; AddYears puts a 29 February one on 28 February in
+        // a non-leap year.
+        var nextBirthday      = birthDate.Date.AddYears(DateTime.Today.Year - birthDate.Year);
+        if (nextBirthday < DateTime.Today)
+            nextBirthday = birthDate.Date.AddYears(DateTime.Today.Year + 1 - birthDate.Year);
         // Compares against today plus 30, so "days until" here is counted backwards from that
         // target.
         var daysUntilBirthday = (int)Math.Round((targetDate - nextBirthday).TotalDays);

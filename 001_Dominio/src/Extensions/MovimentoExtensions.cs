@@ -97,9 +97,8 @@ namespace Dominio.Extensions
         }
 
         /// <summary>
-        /// Both values are rounded to cents. The substituted branch runs last and sets BaseCalculo
-        /// again, so BaseCalculo ends up 0 whenever PercentualSubstituido is 0, even if Valor was
-        /// computed.
+        /// Both values are rounded to cents. Without a substituted rate only ValorSubstituido is
+        /// cleared, so the base set for Valor stays.
         /// </summary>
         public static void CalcularImposto(this IpiDTO ipi, decimal baseCalculo)
         {
@@ -122,7 +121,6 @@ namespace Dominio.Extensions
             }
             else
             {
-                ipi.BaseCalculo = 0M;
                 ipi.ValorSubstituido = 0M;
             }
         }
@@ -314,7 +312,7 @@ namespace Dominio.Extensions
             movimentoFiscal.Nfe.FinalidadeEmissaoNfe = naturezaOperacao.FinalidadeEmissaoNfe ?? FinalidadeEmissaoNfe.NFeNormal;
             movimentoFiscal.Nfe.ModeloDocumento = movimentoFiscal.ModeloDocumentoFiscal;
             movimentoFiscal.Nfe.TipoEmissaoNfe = TipoEmissaoNfe.Normal;
-            movimentoFiscal.Nfe.OperacaoConsumidor = OperacaoConsumidor.ConsumidorFinal;
+            movimentoFiscal.Nfe.OperacaoConsumidor = OperacaoConsumidor.ConsumidorNormal;
             if (destinatario != null && (destinatario.Natureza == NaturezaPessoa.Fisica || (destinatario.Natureza == NaturezaPessoa.Juridica && destinatario.IndicadorIe == IndicadorIe.NaoContribuinte)))
             {
                 movimentoFiscal.Nfe.OperacaoConsumidor = OperacaoConsumidor.ConsumidorFinal;

@@ -34,14 +34,14 @@ public static class PessoaExtensions
         string text = string.Empty;
         foreach (var email in emails)
         {
-            // Non-newline dividers get a following space, so the final trim also drops that space.
+            // Non-newline dividers get a following space, trimmed before the last divider.
             if (divider != '\n')
                 text += $"{email}{divider} ";
             else
                 text += $"{email}{divider}";
         }
 
-        return text.TrimEnd(divider).TrimEnd();
+        return text.TrimEnd().TrimEnd(divider);
     }
 
     /// <summary>

@@ -123,31 +123,28 @@ public static class SearchExtensions
         return filtros;
     }
 
-    /// <summary>
-    /// Carteira, Conta and date are appended with no separator between them and no trim.
-    /// </summary>
     public static string BuildFiltrosLancamentoFinanceiro(SearchLancamentoFinanceiroInfo searchInfo)
     {
         string filtros = string.Empty;
 
         if (!string.IsNullOrWhiteSpace(searchInfo.Carteira))
-            filtros += $"Carteira = {searchInfo.Carteira}";
+            filtros += $"Carteira = {searchInfo.Carteira}, ";
 
         if (!string.IsNullOrWhiteSpace(searchInfo.Conta))
-            filtros += $"Conta = {searchInfo.Conta}";
+            filtros += $"Conta = {searchInfo.Conta}, ";
 
         if (searchInfo.DataLancamentoInicio.HasValue || searchInfo.DataLancamentoFinal.HasValue)
         {
             filtros += "Data = ";
             if (searchInfo.DataLancamentoInicio.HasValue && searchInfo.DataLancamentoFinal.HasValue)
-                filtros += $"{searchInfo.DataLancamentoInicio:dd/MM/yyyy} à {searchInfo.DataLancamentoFinal:dd/MM/yyyy}";
+                filtros += $"{searchInfo.DataLancamentoInicio:dd/MM/yyyy} à {searchInfo.DataLancamentoFinal:dd/MM/yyyy}, ";
             else if (searchInfo.DataLancamentoInicio.HasValue)
-                filtros += $"a partir de {searchInfo.DataLancamentoInicio:dd/MM/yyyy}";
+                filtros += $"a partir de {searchInfo.DataLancamentoInicio:dd/MM/yyyy}, ";
             else if (searchInfo.DataLancamentoFinal.HasValue)
-                filtros += $"até {searchInfo.DataLancamentoFinal:dd/MM/yyyy}";
+                filtros += $"até {searchInfo.DataLancamentoFinal:dd/MM/yyyy}, ";
         }
 
-        return filtros;
+        return filtros.Trim().Trim(',');
     }
 
     public static string BuildFiltrosCliente(this SearchClienteInfo searchInfo)
@@ -314,11 +311,9 @@ public static class SearchExtensions
                 filtros += $"até {searchInfo.DataEmissaoFinal:dd/MM/yyyy}, ";
         }
 
-        // The movement range is also labelled "Data de Emissão", so both ranges read alike in the
-        // text.
         if (searchInfo.DataMovimentoInicio.HasValue || searchInfo.DataMovimentoFinal.HasValue)
         {
-            filtros += "Data de Emissão = ";
+            filtros += "Data do Movimento = ";
             if (searchInfo.DataMovimentoInicio.HasValue && searchInfo.DataMovimentoFinal.HasValue)
                 filtros += $"{searchInfo.DataMovimentoInicio:dd/MM/yyyy} à {searchInfo.DataMovimentoFinal:dd/MM/yyyy}, ";
             else if (searchInfo.DataMovimentoInicio.HasValue)

@@ -75,7 +75,6 @@ namespace Dominio.Extensions
                 itemMovimento.ItemMovimentoFiscal.Cofins.Cst = configuracaoFiscal.TributacaoPISCOFINS.CstCOFINSSaida;
             }
 
-            // The input branch sets no IPI CST, so a value set before stays.
             if (natureza.NaturezaMovimento == NaturezaMovimento.Entrada)
             {
                 if (natureza.Devolucao)
@@ -107,6 +106,7 @@ namespace Dominio.Extensions
                 itemMovimento.ItemMovimentoFiscal.Pis.Percentual = configuracaoFiscal.TributacaoPISCOFINS.PISEntrada;
                 itemMovimento.ItemMovimentoFiscal.Cofins.Percentual = configuracaoFiscal.TributacaoPISCOFINS.COFINSEntrada;
                 itemMovimento.ItemMovimentoFiscal.Cofins.Cst = configuracaoFiscal.TributacaoPISCOFINS.CstCOFINSEntrada;
+                itemMovimento.ItemMovimentoFiscal.Ipi.Cst = configuracaoFiscal.TributacaoIPI.CstEntrada;
             }
 
             // The IPI framing and rate are set for every direction and use the same rate for
