@@ -22,8 +22,7 @@ namespace ApiClient.Controllers
             // The endpoint name comes from nameof, so renaming this method also changes the URL.
             Result<List<string>> response = await _client.GetAsync<List<string>>(_path + nameof(GetGrupos));
             // Only the first group is logged, followed by " ...". An empty list logs just " ...".
-            // A failed call may leave Value null, and FirstOrDefault then throws.
-            this.LogResult(response, path, method, lineNumber, Enumerable.FirstOrDefault(response.Value) + " ...");
+            this.LogResult(response, path, method, lineNumber, response.Value?.FirstOrDefault() + " ...");
             return response;
         }
 

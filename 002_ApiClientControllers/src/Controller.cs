@@ -149,7 +149,7 @@ namespace ApiClient.Controllers
             // string, so formatted and unformatted documents give the same request.
             var result = await _client.GetAsync<T>(_path + $"GetByDoc?doc={doc.RemoveSpecialChars()}");
 
-            LogResult(result, path, method, lineNumber, result.Value);
+            LogResult(result, path, method, lineNumber, doc);
 
             return result;
         }

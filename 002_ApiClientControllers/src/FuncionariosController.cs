@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace ApiClient.Controllers
 {
-    public class FuncionariosController(SingleHttpClient client, ILogger logger) : ControllerPessoaBase<FuncionarioDTO>(client, logger)
+    public class FuncionariosController(SingleHttpClient client, ILogger logger) : ControllerPessoaBase<FuncionarioDTO>(client, logger), IControllerPessoa<FuncionarioDTO>
     {
         /// <summary>
         /// The route is the base path plus the method name, so renaming this method changes the

@@ -10,7 +10,7 @@ namespace ApiClient.Controllers
     /// <summary>
     /// Adds nothing to the generic base; every call uses the inherited base routes.
     /// </summary>
-    public class GrupoEmpresarialController(SingleHttpClient client, ILogger logger) : ControllerBase<GrupoEmpresarialDTO>(client, logger)
+    public class GrupoEmpresarialController(SingleHttpClient client, ILogger logger) : ControllerBase<GrupoEmpresarialDTO>(client, logger), IController<GrupoEmpresarialDTO>
     {
     }
 }

@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 
 namespace ApiClient.Controllers
 {
-    public class ItemEstoqueController(SingleHttpClient client, ILogger logger) : ControllerBase<ItemEstoqueDTO>(client, logger)
+    public class ItemEstoqueController(SingleHttpClient client, ILogger logger) : ControllerBase<ItemEstoqueDTO>(client, logger), IController<ItemEstoqueDTO>
     {
         /// <summary>
         /// The product id goes in the URL path, so this returns the stock items of a single

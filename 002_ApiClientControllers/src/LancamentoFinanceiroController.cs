@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace ApiClient.Controllers
 {
-    public class LancamentoFinanceiroController(SingleHttpClient client, ILogger logger) : ControllerBase<LancamentoFinanceiroDTO>(client, logger)
+    public class LancamentoFinanceiroController(SingleHttpClient client, ILogger logger) : ControllerBase<LancamentoFinanceiroDTO>(client, logger), IController<LancamentoFinanceiroDTO>
     {
         /// <summary>
         /// The parameter is named idBaixa, but it is placed in the same path slot that the other

@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace ApiClient.Controllers
 {
-    public class ManifestacaoDestinatarioController(SingleHttpClient client, ILogger logger) : ControllerBase<ManifestacaoDestinatarioDTO>(client, logger)
+    public class ManifestacaoDestinatarioController(SingleHttpClient client, ILogger logger) : ControllerBase<ManifestacaoDestinatarioDTO>(client, logger), IController<ManifestacaoDestinatarioDTO>
     {
         /// <summary>
         /// The key is appended raw, without URL encoding, so any reserved characters in it go into

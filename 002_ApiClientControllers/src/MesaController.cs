@@ -10,7 +10,7 @@ namespace ApiClient.Controllers
     /// <summary>
     /// Only the inherited base routes apply to tables.
     /// </summary>
-    public class MesaController(SingleHttpClient client, ILogger logger) : ControllerBase<MesaDTO>(client, logger)
+    public class MesaController(SingleHttpClient client, ILogger logger) : ControllerBase<MesaDTO>(client, logger), IController<MesaDTO>
     {
     }
 }

@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace ApiClient.Controllers
 {
-    public class MovimentoController(SingleHttpClient client, ILogger logger) : ControllerBase<MovimentoDTO>(client, logger)
+    public class MovimentoController(SingleHttpClient client, ILogger logger) : ControllerBase<MovimentoDTO>(client, logger), IController<MovimentoDTO>
     {
         /// <summary>
         /// Returns a SearchedInfo wrapper, so any paging data from the NFe search comes back along

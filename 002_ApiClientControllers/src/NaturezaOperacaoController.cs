@@ -10,7 +10,7 @@ namespace ApiClient.Controllers
     /// <summary>
     /// Adds nothing to the generic base; every call uses the inherited base routes.
     /// </summary>
-    public class NaturezaOperacaoController(SingleHttpClient client, ILogger logger) : ControllerBase<NaturezaOperacaoDTO>(client, logger)
+    public class NaturezaOperacaoController(SingleHttpClient client, ILogger logger) : ControllerBase<NaturezaOperacaoDTO>(client, logger), IController<NaturezaOperacaoDTO>
     {
     }
 }

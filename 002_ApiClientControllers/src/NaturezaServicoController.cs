@@ -10,7 +10,7 @@ namespace ApiClient.Controllers
     /// <summary>
     /// Adds nothing to the generic base; every call uses the inherited base routes.
     /// </summary>
-    public class NaturezaServicoController(SingleHttpClient client, ILogger logger) : ControllerBase<NaturezaServicoDTO>(client, logger)
+    public class NaturezaServicoController(SingleHttpClient client, ILogger logger) : ControllerBase<NaturezaServicoDTO>(client, logger), IController<NaturezaServicoDTO>
     {
     }
 }

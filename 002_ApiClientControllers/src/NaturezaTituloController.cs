@@ -10,7 +10,7 @@ namespace ApiClient.Controllers
     /// <summary>
     /// Adds nothing to the generic base; every call uses the inherited base routes.
     /// </summary>
-    public class NaturezaTituloController(SingleHttpClient client, ILogger logger) : ControllerBase<NaturezaTituloDTO>(client, logger)
+    public class NaturezaTituloController(SingleHttpClient client, ILogger logger) : ControllerBase<NaturezaTituloDTO>(client, logger), IController<NaturezaTituloDTO>
     {
     }
 }

@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace ApiClient.Controllers
 {
-    public class NcmController(SingleHttpClient client, ILogger logger) : ControllerBase<NcmDTO>(client, logger)
+    public class NcmController(SingleHttpClient client, ILogger logger) : ControllerBase<NcmDTO>(client, logger), IController<NcmDTO>
     {
         /// <summary>
         /// The code is passed in the query string without URL encoding, so it is sent exactly as

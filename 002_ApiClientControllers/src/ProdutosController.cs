@@ -27,7 +27,7 @@ namespace ApiClient.Controllers
         public async Task<Result<List<string>>> GetGrupos([CallerFilePath] string path = "", [CallerMemberName] string method = "", [CallerLineNumber] int lineNumber = 0)
         {
             var r = await _client.GetAsync<List<string>>(_path + "GetGrupos");
-            LogResult(r, path, method, lineNumber, $"{r.Value.FirstOrDefault()}...");
+            LogResult(r, path, method, lineNumber, $"{r.Value?.FirstOrDefault()}...");
             return r;
         }
 

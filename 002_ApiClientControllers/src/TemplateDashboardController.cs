@@ -26,7 +26,7 @@ namespace ApiClient.Controllers
             var r = await _client.GetAsync<List<ChartDTO>>(_path + "charts");
             // Logs only the first chart. The ellipsis is appended even when the list has a single
             // item or none.
-            LogResult(r, path, method, lineNumber, $"{r.Value.FirstOrDefault()} ...");
+            LogResult(r, path, method, lineNumber, $"{r.Value?.FirstOrDefault()} ...");
             return r;
         }
     }

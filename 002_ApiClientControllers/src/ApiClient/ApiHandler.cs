@@ -55,8 +55,9 @@ namespace ApiClient
             {
                 _client = new();
             }
-            // The test server differs only by port, so the same "api/" prefix applies to both.
-            var _ip1 = test ? _testip : _ip;
+            // The test server differs only by port, so the same "api/" prefix applies to both. The
+            // ERP_API_URL environment variable, when set, replaces both.
+            var _ip1 = Environment.GetEnvironmentVariable("ERP_API_URL") ?? (test ? _testip : _ip);
             // The trailing slash matters: relative request paths are appended after "api/" instead
             // of replacing its last segment.
             _client.BaseAddress = new Uri(_ip1 + "api/");

@@ -125,7 +125,7 @@ namespace ApiClient.Helper
             // each create a client; the last one assigned is kept.
             if (!_initialized)
             {
-                _client = new() { BaseAddress = new Uri(_link) };
+                _client = new() { BaseAddress = new Uri(Environment.GetEnvironmentVariable("CNPJWS_URL") ?? _link) };
                 _client.DefaultRequestHeaders.Accept.Clear();
                 _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 

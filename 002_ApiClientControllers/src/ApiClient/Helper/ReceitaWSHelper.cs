@@ -45,7 +45,7 @@ namespace ApiClient.Helper
             if (!_initialized)
             {
                 _client = new();
-                _client.BaseAddress = new Uri(_link);
+                _client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("RECEITAWS_URL") ?? _link);
                 _client.DefaultRequestHeaders.Accept.Clear();
                 _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 

@@ -37,7 +37,7 @@ namespace ApiClient.Helper
             if (!_initialized)
             {
                 _client = new();
-                _client.BaseAddress = new Uri("https://viacep.com.br/ws/");
+                _client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("VIACEP_URL") ?? "https://viacep.com.br/ws/");
                 _client.DefaultRequestHeaders.Accept.Clear();
                 _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
