@@ -36,5 +36,19 @@ namespace SingleImport.Pages
                 (DataContext as LoginViewModel)?.LoginCommand?.Execute(null);
             }
         }
+
+        /// <summary>
+        /// Repassa a senha ao view model a cada alteração, já que PasswordBox.Password não aceita
+        /// binding.
+        /// </summary>
+        /// <param name="sender">object sender.</param>
+        /// <param name="e">RoutedEventArgs.</param>
+        private void PasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            if (DataContext is LoginViewModel viewModel)
+            {
+                viewModel.Password = this.password.Password;
+            }
+        }
     }
 }
