@@ -110,6 +110,27 @@ app.MapPost("/api/{prefixo}/Navigate", (string prefixo, JsonObject info, HttpCon
     });
 });
 
+// Supplier codes of products: kept apart, since their Codigo is the supplier's own text.
+var vinculos = new List<JsonObject>();
+JsonObject? Vinculo(JsonObject info) => vinculos.FirstOrDefault(v =>
+    (string?)v["IdFornecedor"] == (string?)Store.Prop(info, "IdFornecedor") && (string?)v["IdProduto"] == (string?)Store.Prop(info, "IdProduto"));
+app.MapPost("/api/Produtos/AddFornecedorProduto", (JsonObject info, HttpContext ctx) =>
+{
+    var fornecedor = store.Registros("Fornecedores", Empresa(ctx)).FirstOrDefault(r => Store.Id(r)?.ToString() == (string?)Store.Prop(info, "IdFornecedor"));
+    var produto = store.Registros("ItemEstoque", Empresa(ctx)).Select(r => Store.Prop(r, "Produto") as JsonObject)
+        .FirstOrDefault(p => p is not null && Store.Id(p)?.ToString() == (string?)Store.Prop(info, "IdProduto"));
+    if (fornecedor is null || produto is null) return Results.NotFound();
+    var vinculo = new JsonObject
+    {
+        ["Id"] = Guid.NewGuid().ToString(), ["Codigo"] = Store.Prop(info, "Codigo")?.DeepClone(),
+        ["Fornecedor"] = fornecedor.DeepClone(), ["Produto"] = produto.DeepClone(),
+        ["IdFornecedor"] = Store.Id(fornecedor).ToString(), ["IdProduto"] = Store.Id(produto).ToString(),
+    };
+    lock (vinculos) vinculos.Add(vinculo);
+    return Results.Json(vinculo);
+});
+app.MapPost("/api/Produtos/GetFornecedorProduto", (JsonObject info) => { lock (vinculos) return Found(Vinculo(info)); });
+
 app.MapGet("/cnpjws/{cnpj}", (string cnpj) => Found(Lookup("CnpjWs", cnpj)));
 app.MapGet("/receitaws/v1/cnpj/{cnpj}", (string cnpj) => Found(Lookup("ReceitaWs", cnpj)));
 app.MapGet("/viacep/ws/{cep}/json", (string cep) => Found(Lookup("ViaCep", cep)));

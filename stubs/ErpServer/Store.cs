@@ -21,7 +21,7 @@ public class Store
 
     public static Guid? Id(JsonObject o) => Guid.TryParse((string?)Prop(o, "Id"), out var id) ? id : null;
 
-    public static long? Codigo(JsonObject o) => (long?)Prop(o, "Codigo");
+    public static long? Codigo(JsonObject o) => Prop(o, "Codigo") is JsonValue v && v.TryGetValue(out long codigo) ? codigo : null;
 
     public static string Digitos(string? texto) => new((texto ?? "").Where(char.IsDigit).ToArray());
 

@@ -88,9 +88,9 @@ public class ApiHandlerTests
     public async Task Pessoa_pelo_documento_formatado()
     {
         await Servidor.Entrar();
-        var salvo = (await ApiHandler.ClientesController().Save(new ClienteDTO { Nome = "Padaria Sol", DocIdentificacao = "11444777000161" })).Value!;
+        var salvo = (await ApiHandler.ClientesController().Save(new ClienteDTO { Nome = "Padaria Sol", DocIdentificacao = "04252011000110" })).Value!;
 
-        var achado = await ApiHandler.ClientesController().GetByDoc("11.444.777/0001-61");
+        var achado = await ApiHandler.ClientesController().GetByDoc("04.252.011/0001-10");
 
         Assert.Equal(salvo.Id, achado.Value!.Id);
         Assert.Equal(404, (await ApiHandler.ClientesController().GetByDoc("00.000.000/0000-00")).Error!.Code);
