@@ -81,7 +81,7 @@ namespace ApiClient.Helper
                         UF = estado?.Sigla
                     };
 
-                    // Any non-null list, even an empty one, sets ISENTO. DocRegistro is then the
+                    // Any non-null list, even an empty one, sets ContribuinteIsento. DocRegistro is then the
                     // first active registration, or null if none is active.
                     if (inscricoes_estaduais != null)
                     {
