@@ -6,7 +6,15 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 root=$PWD
 pids=()
-trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
+pgdata=""
+cleanup() {
+    for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done
+    if [ -n "$pgdata" ]; then
+        runuser -u postgres -- "$pgbin/pg_ctl" -D "$pgdata/data" -m fast stop > /dev/null 2>&1 || true
+        rm -rf "$pgdata"
+    fi
+}
+trap cleanup EXIT
 
 free_port() { python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])'; }
 
@@ -26,7 +34,6 @@ runuser -u postgres -- "$pgbin/initdb" -D "$pgdata/data" -A trust -U postgres > 
 pgport=$(free_port)
 runuser -u postgres -- "$pgbin/pg_ctl" -D "$pgdata/data" -l "$pgdata/log" -w \
     -o "-p $pgport -k $pgdata -c listen_addresses=127.0.0.1" start > /dev/null
-trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done; runuser -u postgres -- "$pgbin/pg_ctl" -D "$pgdata/data" -m fast stop > /dev/null 2>&1 || true; rm -rf "$pgdata"' EXIT
 psql -q -h 127.0.0.1 -p "$pgport" -U postgres -c "create database single" > /dev/null
 psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$pgport" -U postgres -d single -f stubs/single/schema.sql -f tests/data/single.sql > /dev/null
 export SINGLE_CONNECTION="Host=127.0.0.1;Port=$pgport;Database=single;Username=postgres"
