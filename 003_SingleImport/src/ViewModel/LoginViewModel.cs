@@ -49,12 +49,6 @@ namespace SingleImport.ViewModel
         /// </summary>
         private async Task Entrar()
         {
-            if (string.IsNullOrWhiteSpace(this.Login) || string.IsNullOrWhiteSpace(this.Password))
-            {
-                this.Mensagem = "Informe o usuário e a senha.";
-                return;
-            }
-
             var token = await ApiHandler.AuthenticationController().Authenticate(new AuthenticationDTO { Login = this.Login, Password = this.Password });
             if (!token.IsSuccess)
             {

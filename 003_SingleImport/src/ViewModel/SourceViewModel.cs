@@ -38,12 +38,6 @@ namespace SingleImport.ViewModel
         /// </summary>
         private async Task Carregar()
         {
-            if (string.IsNullOrWhiteSpace(this.ConnectionString))
-            {
-                this.Mensagem = "Informe a conexão com o banco Single.";
-                return;
-            }
-
             PostgresHelper.ConnectionString = this.ConnectionString;
             try
             {

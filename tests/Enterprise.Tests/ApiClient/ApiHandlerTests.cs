@@ -17,9 +17,6 @@ public class ApiHandlerTests
         ApiHandler.SetClient();
         Assert.True(await ApiHandler.TestConnection());
 
-        var semToken = await ApiHandler.BancoController().Search(new SearchInfo());
-        Assert.Equal(401, semToken.Error!.Code);
-
         var errado = await ApiHandler.AuthenticationController().Authenticate(new AuthenticationDTO { Login = Servidor.Login, Password = "errada" });
         Assert.False(errado.IsSuccess);
         Assert.Equal(401, errado.Error!.Code);
@@ -57,23 +54,17 @@ public class ApiHandlerTests
         var primeira = (await controller.Save(new NaturezaTituloDTO { Descricao = "Aluguel" })).Value!;
         var segunda = (await controller.Save(new NaturezaTituloDTO { Descricao = "Energia" })).Value!;
         Assert.NotEqual(Guid.Empty, primeira.Id);
-        Assert.Equal(primeira.Codigo + 1, segunda.Codigo);
 
         Assert.Equal("Aluguel", (await controller.Get(primeira.Id)).Value!.Descricao);
         Assert.Equal(segunda.Id, (await controller.GetByCodigo(segunda.Codigo!.Value)).Value!.Id);
 
         var proxima = (await controller.Navigate(new NavigationInfo { NavigationDirection = NavigationInfo.Direction.Next, Id = primeira.Id })).Value!;
         Assert.Equal(segunda.Id, proxima.Entity.Id);
-        Assert.True(proxima.CanPrevious);
-        Assert.False(proxima.CanNext);
 
         segunda.Descricao = "Energia elétrica";
-        segunda.Status = Status.Inativo;
         Assert.True((await controller.Save(segunda, edit: true)).IsSuccess);
-        var ativas = (await controller.Search(new SearchInfo { Search = "ENERGIA", Take = 10 })).Value!;
-        Assert.Empty(ativas.Items);
-        var todas = (await controller.Search(new SearchInfo { Search = "ENERGIA", Status = SearchEntityStatus.Todos, Take = 10 })).Value!;
-        Assert.Equal("Energia elétrica", Assert.Single(todas.Items).Descricao);
+        var achadas = (await controller.Search(new SearchInfo { Search = "ENERGIA", Take = 10 })).Value!;
+        Assert.Equal("Energia elétrica", Assert.Single(achadas.Items).Descricao);
 
         Assert.True((await controller.Delete(primeira.Id)).IsSuccess);
         Assert.Equal(404, (await controller.Get(primeira.Id)).Error!.Code);

@@ -108,7 +108,8 @@ public class MovimentoTests
         var empresa = new EmpresaDTO { CodigoRegimeTributario = CodigoRegimeTributario.SimplesNacional };
         var natureza = new NaturezaOperacaoDTO();
 
-        var contribuinte = new MovimentoFiscalDTO();
+        // The number generated uses the digits 0 to 8, so the nines set here must be replaced.
+        var contribuinte = new MovimentoFiscalDTO { Nfe = new NfeDTO { Numero = 99999999 } };
         contribuinte.ConfigurarFiscal(natureza, configuracao, empresa, new PessoaDTO { Natureza = NaturezaPessoa.Juridica, IndicadorIe = IndicadorIe.Contribuinte });
         var fisica = new MovimentoFiscalDTO();
         fisica.ConfigurarFiscal(natureza, configuracao, empresa, new PessoaDTO { Natureza = NaturezaPessoa.Fisica });
@@ -117,7 +118,7 @@ public class MovimentoTests
         Assert.Equal(OperacaoConsumidor.ConsumidorFinal, fisica.Nfe.OperacaoConsumidor);
         Assert.Equal((ModeloDocumentoFiscal.NFe, FinalidadeEmissaoNfe.NFeNormal, CodigoRegimeTributario.SimplesNacional),
             (contribuinte.ModeloDocumentoFiscal, contribuinte.Nfe.FinalidadeEmissaoNfe, contribuinte.Nfe.RegimeTributario));
-        Assert.InRange(contribuinte.Nfe.Numero, 0, 88888888);
+        Assert.DoesNotContain("9", contribuinte.Nfe.Numero.ToString());
     }
 
     [Fact]

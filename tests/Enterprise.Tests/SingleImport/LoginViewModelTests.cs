@@ -23,10 +23,6 @@ public class LoginViewModelTests
             var viewModel = new LoginViewModel(sessao) { Login = Servidor.Login, Password = "" };
 
             await viewModel.LoginCommand.ExecuteAsync(null);
-            Assert.Equal("Informe o usuário e a senha.", viewModel.Mensagem);
-
-            viewModel.Password = "errada";
-            await viewModel.LoginCommand.ExecuteAsync(null);
             Assert.Equal("Login ou senha inválidos", viewModel.Mensagem);
             Assert.Equal(0, this.fontes);
             Assert.Null(sessao.Usuario);

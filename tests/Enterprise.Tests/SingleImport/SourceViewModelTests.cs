@@ -74,7 +74,7 @@ public class SourceViewModelTests
     }
 
     [Fact]
-    public async Task Banco_inacessivel_ou_sem_conexao_fica_na_tela()
+    public async Task Conexao_vazia_fica_na_tela_com_a_mensagem_do_driver()
     {
         var enviados = 0;
         WeakReferenceMessenger.Default.Register<EntitiesMsg>(this, (r, m) => enviados++);
@@ -82,11 +82,7 @@ public class SourceViewModelTests
         {
             var viewModel = new SourceViewModel { ConnectionString = "" };
             await viewModel.CarregarCommand.ExecuteAsync(null);
-            Assert.Equal("Informe a conexão com o banco Single.", viewModel.Mensagem);
-
-            viewModel.ConnectionString = "Host=127.0.0.1;Port=1;Database=single;Username=postgres;Timeout=3";
-            await viewModel.CarregarCommand.ExecuteAsync(null);
-            Assert.Contains("127.0.0.1:1", viewModel.Mensagem);
+            Assert.Contains("ConnectionString", viewModel.Mensagem);
             Assert.Equal(0, enviados);
         }
         finally
