@@ -170,12 +170,6 @@ namespace SingleImport.ViewModel
             var cartoes = this.Cartoes.Where(x => x.IsSelected).ToList();
             var contas = this.ContasBancarias.Where(x => x.IsSelected).ToList();
             var series = this.Series.Where(x => x.IsSelected).ToList();
-            if (itens.Count + clientes.Count + fornecedores.Count + titulos.Count + cartoes.Count + contas.Count + series.Count == 0)
-            {
-                this.Mensagem = "Nenhum registro selecionado.";
-                return;
-            }
-
             var importados = 0;
             var falhas = new List<string>();
             async Task<T?> Salvar<T>(IController<T> controller, T dto)

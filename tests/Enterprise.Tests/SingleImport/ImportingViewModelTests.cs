@@ -36,9 +36,6 @@ public class ImportingViewModelTests
         viewModel.ZerarQuantidades();
         Assert.Equal((0m, 24m), (pao.Quantidade, refrigerante.Quantidade));
 
-        await viewModel.ImportarCommand.ExecuteAsync(null);
-        Assert.Equal("Nenhum registro selecionado.", viewModel.Mensagem);
-        Assert.Equal(0, (await ApiHandler.ItemEstoqueController().Search(new SearchInfo())).Value!.TotalCount);
 
         refrigerante.ConfiguracaoFiscalSingle = viewModel.ConfiguracoesFiscais.Single();
         refrigerante.IsSelected = true;

@@ -81,8 +81,8 @@ namespace ApiClient.Helper
                         UF = estado?.Sigla
                     };
 
-                    // Any non-null list, even an empty one, sets ContribuinteIsento. DocRegistro is then the
-                    // first active registration, or null if none is active.
+                    // Any non-null list, even an empty one, sets ContribuinteIsento. DocRegistro is
+                    // then the first active registration, or null if none is active.
                     if (inscricoes_estaduais != null)
                     {
                         pessoaDTO.IndicadorIe = IndicadorIe.ContribuinteIsento;
