@@ -52,16 +52,14 @@ public class AuthenticationController
 
     public async Task<Result<UsuarioDTO>> GetUsuario(string login, [CallerFilePath] string path = "", [CallerMemberName] string method = "", [CallerLineNumber] int lineNumber = 0)
     {
-        // The login is concatenated without URL escaping, so characters such as & or + in it would
-        // alter the query.
-        var result = await _client.GetAsync<UsuarioDTO>("Authentication/GetUsuarioByLogin?login=" + login);
+        var result = await _client.GetAsync<UsuarioDTO>("Authentication/GetUsuarioByLogin?login=" + Uri.EscapeDataString(login));
         LogResult(result, path, method, lineNumber, login);
         return result;
     }
 
     public async Task<Result<string>> SendCode(string login, [CallerFilePath] string path = "", [CallerMemberName] string method = "", [CallerLineNumber] int lineNumber = 0)
     {
-        var result = await _client.GetAsync<string>("Authentication/SendCode?login=" + login);
+        var result = await _client.GetAsync<string>("Authentication/SendCode?login=" + Uri.EscapeDataString(login));
         LogResult(result, path, method, lineNumber, login);
 
         return result;
@@ -69,7 +67,7 @@ public class AuthenticationController
 
     public async Task<Result<string>> ConfirmCode(string login, string code, [CallerFilePath] string path = "", [CallerMemberName] string method = "", [CallerLineNumber] int lineNumber = 0)
     {
-        var result = await _client.GetAsync<string>("Authentication/ConfirmCode?login=" + login + "&code=" + code);
+        var result = await _client.GetAsync<string>("Authentication/ConfirmCode?login=" + Uri.EscapeDataString(login) + "&code=" + Uri.EscapeDataString(code));
         LogResult(result, path, method, lineNumber, login);
         return result;
     }

@@ -103,8 +103,8 @@ namespace ApiClient.Controllers
             MemoryStream ms = new();
             // The copy is synchronous and reads the whole stream into memory before returning.
             response.Value.CopyTo(ms);
-            // The returned MemoryStream is positioned at its end after CopyTo, so a caller must
-            // set Position to 0 before reading it.
+            // Rewound after CopyTo, so a caller reads it from the start.
+            ms.Position = 0;
             return ms;
         }
     }

@@ -33,10 +33,11 @@ namespace ApiClient.Controllers
             if (!r.IsSuccess)
                 return Result<MemoryStream>.Fail(r.Error);
 
-            // The response is copied into a new stream and returned without resetting Position, so
-            // a reader starts at the end.
+            // The response is copied into a new stream and rewound, so a reader starts at the
+            // beginning.
             var m = new MemoryStream();
             r.Value.CopyTo(m);
+            m.Position = 0;
             return m;
         }
 
@@ -58,6 +59,7 @@ namespace ApiClient.Controllers
 
                 var m = new MemoryStream();
                 r.Value.CopyTo(m);
+                m.Position = 0;
 
                 // With unzip true, the body is treated as a zip archive and ZipHelper extracts it.
                 // With unzip false, the raw bytes come back.

@@ -36,7 +36,8 @@ namespace Dominio.Helper
         }
 
         /// <summary>
-        /// Returns only the first entry. An archive with no entries falls through to the exception.
+        /// Returns only the first entry, rewound. An archive with no entries falls through to the
+        /// exception.
         /// </summary>
         public static MemoryStream UnzipFile(MemoryStream zipFile)
         {
@@ -46,6 +47,7 @@ namespace Dominio.Helper
                 {
                     var output = new MemoryStream();
                     entry.Open().CopyTo(output);
+                    output.Position = 0;
 
                     return output;
                 }

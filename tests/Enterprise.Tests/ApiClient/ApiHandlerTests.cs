@@ -28,6 +28,7 @@ public class ApiHandlerTests
 
         var usuario = await ApiHandler.AuthenticationController().GetUsuario(Servidor.Login);
         Assert.Equal(2, usuario.Value!.Empresas.Count);
+        Assert.Equal("Ana", (await ApiHandler.AuthenticationController().GetUsuario("ana+caixa@mercado.com.br")).Value!.Nome);
     }
 
     [Fact]
@@ -92,7 +93,7 @@ public class ApiHandlerTests
     {
         var cnpjWs = await new CnpjWsHelper().Load("11222333000181");
         Assert.Equal("Mercado Central Ltda", cnpjWs.Nome);
-        Assert.Equal(IndicadorIe.ContribuinteIsento, cnpjWs.IndicadorIe);
+        Assert.Equal(IndicadorIe.Contribuinte, cnpjWs.IndicadorIe);
         Assert.Equal("110042490114", cnpjWs.DocRegistro);
         Assert.Equal("Praça da Sé", cnpjWs.Endereco.Logradouro);
         Assert.Equal("11", Assert.Single(cnpjWs.Telefones).DDD);

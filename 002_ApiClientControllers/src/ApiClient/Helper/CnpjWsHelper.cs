@@ -81,11 +81,12 @@ namespace ApiClient.Helper
                         UF = estado?.Sigla
                     };
 
-                    // Any non-null list, even an empty one, sets ContribuinteIsento. DocRegistro is
-                    // then the first active registration, or null if none is active.
+                    // Any non-null list sets the indicator: Contribuinte when a registration is
+                    // active, else ContribuinteIsento. DocRegistro is then the first active
+                    // registration, or null if none is active.
                     if (inscricoes_estaduais != null)
                     {
-                        pessoaDTO.IndicadorIe = IndicadorIe.ContribuinteIsento;
+                        pessoaDTO.IndicadorIe = inscricoes_estaduais.Any(x => x.ativo) ? IndicadorIe.Contribuinte : IndicadorIe.ContribuinteIsento;
                         pessoaDTO.DocRegistro = inscricoes_estaduais.Where(x => x.ativo).Select(x => x.inscricao_estadual).FirstOrDefault();
                     }
 
@@ -119,17 +120,21 @@ namespace ApiClient.Helper
 
         private static bool _initialized;
 
+        private static readonly object _lock = new();
+
         public async Task<PessoaDTO> Load(string cnpj)
         {
-            // Lazy one-time setup. The flag is not synchronized, so concurrent first calls may
-            // each create a client; the last one assigned is kept.
-            if (!_initialized)
+            // Lazy one-time setup, under a lock so concurrent first calls share one client.
+            lock (_lock)
             {
-                _client = new() { BaseAddress = new Uri(Environment.GetEnvironmentVariable("CNPJWS_URL") ?? _link) };
-                _client.DefaultRequestHeaders.Accept.Clear();
-                _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                if (!_initialized)
+                {
+                    _client = new() { BaseAddress = new Uri(Environment.GetEnvironmentVariable("CNPJWS_URL") ?? _link) };
+                    _client.DefaultRequestHeaders.Accept.Clear();
+                    _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                _initialized = true;
+                    _initialized = true;
+                }
             }
             Pessoa pessoa = null;
             // A null cnpj requests the base address itself.

@@ -39,17 +39,22 @@ namespace ApiClient.Helper
 
         private static bool _initialized;
 
+        private static readonly object _lock = new();
+
         public async Task<PessoaDTO> Load(string cnpj)
         {
-            // Same lazy, unsynchronized one-time setup as the other helpers.
-            if (!_initialized)
+            // Same lazy one-time setup as the other helpers, under a lock.
+            lock (_lock)
             {
-                _client = new();
-                _client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("RECEITAWS_URL") ?? _link);
-                _client.DefaultRequestHeaders.Accept.Clear();
-                _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                if (!_initialized)
+                {
+                    _client = new();
+                    _client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("RECEITAWS_URL") ?? _link);
+                    _client.DefaultRequestHeaders.Accept.Clear();
+                    _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                _initialized = true;
+                    _initialized = true;
+                }
             }
             Pessoa pessoa = null;
             var response = await _client.GetAsync(cnpj == null ? "" : cnpj);

@@ -28,20 +28,25 @@ namespace ApiClient.Helper
 
         private static bool _initialized;
 
+        private static readonly object _lock = new();
+
         /// <summary>
         /// Requests "{cep}/json", for example "01001000/json". Returns null on a non-success
         /// status; a null cep becomes "/json".
         /// </summary>
         public static async Task<Address> GetAddress(string cep)
         {
-            if (!_initialized)
+            lock (_lock)
             {
-                _client = new();
-                _client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("VIACEP_URL") ?? "https://viacep.com.br/ws/");
-                _client.DefaultRequestHeaders.Accept.Clear();
-                _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                if (!_initialized)
+                {
+                    _client = new();
+                    _client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("VIACEP_URL") ?? "https://viacep.com.br/ws/");
+                    _client.DefaultRequestHeaders.Accept.Clear();
+                    _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                _initialized = true;
+                    _initialized = true;
+                }
             }
             Address address = null;
             var response = await _client.GetAsync(cep + "/json");
