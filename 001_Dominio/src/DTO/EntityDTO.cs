@@ -168,9 +168,12 @@ namespace Dominio.DTO
             return (obj as EntityDTO)?.Id == Id;
         }
 
+        /// <summary>
+        /// Matches Equals: saved entities hash by Id, unsaved ones by reference.
+        /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return IsNew ? base.GetHashCode() : Id.GetHashCode();
         }
     }
 

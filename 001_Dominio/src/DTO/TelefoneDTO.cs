@@ -41,11 +41,12 @@ namespace Dominio.DTO
         }
 
         /// <summary>
-        /// Only the number, without DDD; null when it is not all digits, so "5555-1234" gives null.
+        /// Digits of DDD and number joined, so "(11) 5555-1234" gives 1155551234; null when no
+        /// digits are left.
         /// </summary>
         public long? ToFoneNfe()
         {
-            if (!long.TryParse(Numero, out var numero))
+            if (!long.TryParse((DDD + Numero).RemoveSpecialChars(), out var numero))
             {
                 return null;
             }

@@ -171,6 +171,7 @@ namespace Dominio.Extensions
                     itemBaixaTituloDto.ItemTitulo.LancamentosFinanceiro.Add(juros);
                 }
 
+                itemBaixaTituloDto.ItemTitulo.ValorPago += baixa.ValorPago;
                 baixaTitulo.Itens.Add(itemBaixaTituloDto);
             }
         }

@@ -16,6 +16,12 @@ public static class DateExtensions
     public static DateTime GetLastDayOfMonth(this DateTime date) =>
         new(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
 
+    /// <summary>
+    /// The given day in the date's month, or the month's last day when the month is shorter.
+    /// </summary>
+    public static DateTime WithDay(this DateTime date, int day) =>
+        new(date.Year, date.Month, Math.Min(day, DateTime.DaysInMonth(date.Year, date.Month)));
+
     public static bool BirthdayIn30Days(this DateTime birthDate)
     {
         var targetDate = DateTime.Today.AddDays(30);

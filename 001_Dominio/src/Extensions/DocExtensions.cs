@@ -95,10 +95,8 @@ public static class DocExtensions
             result[0] = false;
             result[1] = false;
 
-            if (!string.IsNullOrWhiteSpace(cnpj))
+            if (cnpj?.Length == 14)
             {
-                // Length is not checked; shorter input throws in Substring and longer input
-                // ignores the extra characters.
                 for (nrDig = 0; nrDig < 14; nrDig++)
                 {
                     digitos[nrDig] = int.Parse(cnpj.Substring(nrDig, 1));

@@ -191,8 +191,7 @@ namespace Dominio.Extensions
         }
 
         /// <summary>
-        /// When a percentage is 0, the earlier base and values are left as they were, unlike IPI
-        /// and ICMS.
+        /// When a percentage is 0, its base and values are cleared, as for IPI and ICMS.
         /// </summary>
         public static void CalcularImposto(this CofinsDTO cofins, decimal baseCalculo)
         {
@@ -202,11 +201,20 @@ namespace Dominio.Extensions
                 cofins.Valor = (cofins.Percentual / 100M) * cofins.BaseCalculo;
                 cofins.Valor = System.Math.Round(cofins.Valor, 2);
             }
+            else
+            {
+                cofins.BaseCalculo = 0M;
+                cofins.Valor = 0M;
+            }
             if (cofins.PercentualSubstituido > 0M)
             {
                 cofins.BaseCalculo = baseCalculo;
                 cofins.ValorSubstituido = (cofins.PercentualSubstituido / 100M) * cofins.BaseCalculo;
                 cofins.ValorSubstituido = System.Math.Round(cofins.ValorSubstituido, 2);
+            }
+            else
+            {
+                cofins.ValorSubstituido = 0M;
             }
         }
 
@@ -218,11 +226,20 @@ namespace Dominio.Extensions
                 pis.Valor = (pis.Percentual / 100M) * pis.BaseCalculo;
                 pis.Valor = System.Math.Round(pis.Valor, 2);
             }
+            else
+            {
+                pis.BaseCalculo = 0M;
+                pis.Valor = 0M;
+            }
             if (pis.PercentualSubstituido > 0M)
             {
                 pis.BaseCalculo = baseCalculo;
                 pis.ValorSubstituido = (pis.PercentualSubstituido / 100M) * pis.BaseCalculo;
                 pis.ValorSubstituido = System.Math.Round(pis.ValorSubstituido, 2);
+            }
+            else
+            {
+                pis.ValorSubstituido = 0M;
             }
         }
 
@@ -351,7 +368,7 @@ namespace Dominio.Extensions
         }
 
         /// <summary>
-        /// Builds eight random digits from 0 to 8. Next's upper bound is exclusive. A leading zero
+        /// Builds eight random digits from 0 to 9. Next's upper bound is exclusive. A leading zero
         /// gives a shorter number, and the result always fits in an int.
         /// </summary>
         private static void GerarNumero(this NfeDTO nfe)
@@ -360,7 +377,7 @@ namespace Dominio.Extensions
             System.Random rd = new System.Random();
             for (int i = 0; i < 8; i++)
             {
-                strNumber += rd.Next(0, 9).ToString();
+                strNumber += rd.Next(0, 10).ToString();
             }
             nfe.Numero = int.Parse(strNumber);
         }

@@ -38,13 +38,13 @@ public static class PagamentoExtensions
         titulo.ItemTitulos = titulo.GerarParcelas(itemPagamento.Parcelas);
 
         // With a corporate card every installment is moved to the card's due day in its own month,
-        // overriding whatever dates GerarParcelas produced. A null date falls back to the current
-        // month.
+        // or to the month's last day when it is shorter, overriding whatever dates GerarParcelas
+        // produced. A null date falls back to the current month.
         if (itemPagamento.CartaoCorporativo is not null)
         {
             foreach (var item in titulo.ItemTitulos)
             {
-                item.DataVencimento = new DateTime(item.DataVencimento?.Year ?? DateTime.Today.Year, item.DataVencimento?.Month ?? DateTime.Today.Month, itemPagamento.CartaoCorporativo.DiaVencimento).GetNextValidDate();
+                item.DataVencimento = (item.DataVencimento ?? DateTime.Today).WithDay(itemPagamento.CartaoCorporativo.DiaVencimento).GetNextValidDate();
             }
         }
         itemPagamento.Titulo = titulo;
@@ -74,8 +74,8 @@ public static class PagamentoExtensions
                 ano++;
             }
 
-            // Throws if DiaVencimento does not exist in that month, such as 31 in April.
-            dataVencimento = new DateTime(ano, mes, itemPagamento.CartaoCorporativo.DiaVencimento);
+            // A DiaVencimento that month lacks, such as 31 in April, falls on its last day.
+            dataVencimento = new DateTime(ano, mes, 1).WithDay(itemPagamento.CartaoCorporativo.DiaVencimento);
         }
 
         if (itemPagamento.FormaPagamento is null)
@@ -95,6 +95,7 @@ public static class PagamentoExtensions
         // Rounded share; for 100.00 in 3 parts each is 33.33 and the remainder goes to the last
         // one.
         decimal valorParcela = Math.Round(itemPagamento.Valor / qtdeParcelas, 2);
+        var primeiroVencimento = dataVencimento;
 
         for (int i = 1; i <= qtdeParcelas; i++)
         {
@@ -113,11 +114,11 @@ public static class PagamentoExtensions
             }
             else
             {
-                dataVencimento = new DateTime(dataVencimento.Year, dataVencimento.Month, itemPagamento.CartaoCorporativo.DiaVencimento);
-                // With a card, installments after the first are one month apart from the previous
-                // date.
+                // With a card, installments after the first are one month apart, each counted from
+                // the first one and moved to the card's due day.
+                dataVencimento = primeiroVencimento.AddMonths(i - 1).WithDay(itemPagamento.CartaoCorporativo.DiaVencimento);
                 if (i != 1)
-                    dataVencimento = dataVencimento.AddMonths(1).GetNextValidDate(true);
+                    dataVencimento = dataVencimento.GetNextValidDate(true);
             }
             parcela.DataVencimento = dataVencimento;
 

@@ -70,14 +70,14 @@ namespace Dominio.Extensions
                 itemMovimento.CalcularTotalItem();
             }
 
-            // If Itens is null, the whole sum is null and the result falls to zero, so the
-            // Movimento discount is dropped too. Same for surcharge and expenses below.
-            servico.ValorDesconto = (servico.Itens?.Sum(x => x.ValorDesconto)) + (servico.Movimento?.ValorDesconto ?? 0) ?? decimal.Zero;
+            // If Itens is null, the items count as zero and the Movimento values still apply.
+            // Same for surcharge and expenses below.
+            servico.ValorDesconto = (servico.Itens?.Sum(x => x.ValorDesconto) ?? decimal.Zero) + (servico.Movimento?.ValorDesconto ?? 0);
             // Subtotal is gross: quantity times unit price, before discounts, expenses or
             // surcharges.
             servico.ValorSubTotal = servico.Itens?.Sum(x => x.ValorUnitario * x.Quantidade) ?? decimal.Zero;
-            servico.ValorAcrescimo = servico.Itens?.Sum(x => x.ValorAcrescimo) + (servico.Movimento?.ValorAcrescimo ?? 0) ?? decimal.Zero;
-            servico.ValorDespesas = servico.Itens?.Sum(x => x.ValorDespesas) + (servico.Movimento?.ValorDespesas ?? 0) ?? decimal.Zero;
+            servico.ValorAcrescimo = (servico.Itens?.Sum(x => x.ValorAcrescimo) ?? decimal.Zero) + (servico.Movimento?.ValorAcrescimo ?? 0);
+            servico.ValorDespesas = (servico.Itens?.Sum(x => x.ValorDespesas) ?? decimal.Zero) + (servico.Movimento?.ValorDespesas ?? 0);
         }
 
         /// <summary>
@@ -122,8 +122,9 @@ namespace Dominio.Extensions
             foreach (ItemServicoDTO itemServico in servico.Itens)
             {
                 decimal totalItem = itemServico.Quantidade * itemServico.ValorUnitario;
-                // A total of zero here makes the division throw, even with a zero discount.
-                decimal percentualTotalItem = servico.ValorDesconto / total;
+                // Items worth nothing in total take no share here; the step below puts the
+                // discount on the Movimento or on the last item.
+                decimal percentualTotalItem = total == 0 ? 0 : servico.ValorDesconto / total;
                 // Example: discount 10.00, total 200.00, item worth 50.00 gets 2.50.
                 itemServico.ValorDesconto = totalItem * percentualTotalItem;
                 itemServico.ValorAcrescimo = acrescimo;

@@ -130,21 +130,23 @@ namespace Dominio.Extensions
 
                 DateTime dataAlterada = DateTime.Now;
                 // Issued before the closing day, the first instalment is due on this month's due
-                // day; otherwise on next month's.
+                // day; otherwise on next month's. A month without the due day uses its last day.
                 if (titulo.DataEmissao!.Value.Day < fatura.Cartao.DiaFechamento)
                 {
-                    dataAlterada = new DateTime(titulo.DataEmissao!.Value.Year, titulo.DataEmissao!.Value.Month, fatura.Cartao.DiaVencimento).GetNextValidDate(true);
+                    dataAlterada = titulo.DataEmissao!.Value.WithDay(fatura.Cartao.DiaVencimento);
                 }
                 else
                 {
-                    dataAlterada = new DateTime(titulo.DataEmissao!.Value.Year, titulo.DataEmissao!.Value.Month, fatura.Cartao.DiaVencimento).AddMonths(1).GetNextValidDate(true);
+                    dataAlterada = titulo.DataEmissao!.Value.AddMonths(1).WithDay(fatura.Cartao.DiaVencimento);
                 }
+                // Later instalments count whole months from the first, so a date moved to a valid
+                // day does not move the ones after it.
+                DateTime primeiroVencimento = dataAlterada;
 
                 for (int i = 1; i <= quantidade; i++)
                 {
                     ItemTituloDTO itemTitulo = new ItemTituloDTO() { Parcela = i };
-                    if (i != 1)
-                        dataAlterada = dataAlterada.AddMonths(1).GetNextValidDate(true);
+                    dataAlterada = primeiroVencimento.AddMonths(i - 1).WithDay(fatura.Cartao.DiaVencimento).GetNextValidDate(true);
 
                     if (dataAlterada.Year == fatura.VencimentoFatura!.Value.Year && dataAlterada.Month == fatura.VencimentoFatura!.Value.Month)
                     {

@@ -41,7 +41,7 @@ public class DtoTests
         var zip = ZipHelper.ZipFiles(new Dictionary<string, MemoryStream> { ["nfe.xml"] = arquivo });
         zip.Position = 0;
 
-        Assert.Equal("<nfe>1</nfe>", Encoding.UTF8.GetString(ZipHelper.UnzipFile(zip).ToArray()));
+        Assert.Equal("<nfe>1</nfe>", new StreamReader(ZipHelper.UnzipFile(zip)).ReadToEnd());
         Assert.Throws<Exception>(() => ZipHelper.ZipFiles(null!));
         var vazio = ZipHelper.ZipFiles([]);
         vazio.Position = 0;
@@ -68,6 +68,11 @@ public class DtoTests
         var autorizada = new NfseDTO { RetornoConsultaLoteRps = new RetornoConsultaLoteRpsDTO { SituacaoLoteRps = SituacaoLoteRps.ProcessadoComSucesso } };
         Assert.Equal((true, false), (autorizada.Autorizada, autorizada.EmProcessamento));
         Assert.False(new NfseDTO().AutorizadaOuProcessamento);
+
+        // Two copies of one saved record are one key; two unsaved records are two.
+        var id = Guid.NewGuid();
+        Assert.Single(new HashSet<BancoDTO> { new() { Id = id }, new() { Id = id } });
+        Assert.Equal(2, new HashSet<BancoDTO> { new(), new() }.Count);
 
         var item = new ItemEstoqueDTO { Produto = new ProdutoDTO { Grupo = "Bebidas" }, Quantidade = 2 };
         Assert.StartsWith("Grupo: Bebidas\tQt.: ", item.Details);

@@ -35,6 +35,12 @@ public class MovimentoTests
         Assert.Equal((1.65m, 7.6m), (fiscal.Pis.Valor, fiscal.Cofins.Valor));
         Assert.Equal(117.2m, item.ValorTotal);
 
+        // A rate set back to zero clears what the earlier rate computed.
+        fiscal.Pis.Percentual = 0m;
+        fiscal.Cofins.Percentual = 0m;
+        item.CalcularTotalItem();
+        Assert.Equal((0m, 0m, 0m, 0m), (fiscal.Pis.BaseCalculo, fiscal.Pis.Valor, fiscal.Cofins.BaseCalculo, fiscal.Cofins.Valor));
+
         var reduzido = new IcmsDTO { Percentual = 12m, PercentualReducao = 50m };
         reduzido.CalcularImposto(200m);
         Assert.Equal((100m, 12m, 0m), (reduzido.BaseCalculo, reduzido.Valor, reduzido.ValorSubstituido));
@@ -108,8 +114,8 @@ public class MovimentoTests
         var empresa = new EmpresaDTO { CodigoRegimeTributario = CodigoRegimeTributario.SimplesNacional };
         var natureza = new NaturezaOperacaoDTO();
 
-        // The number generated uses the digits 0 to 8, so the nines set here must be replaced.
-        var contribuinte = new MovimentoFiscalDTO { Nfe = new NfeDTO { Numero = 99999999 } };
+        // A number of up to eight digits is generated, so the -1 set here must be replaced.
+        var contribuinte = new MovimentoFiscalDTO { Nfe = new NfeDTO { Numero = -1 } };
         contribuinte.ConfigurarFiscal(natureza, configuracao, empresa, new PessoaDTO { Natureza = NaturezaPessoa.Juridica, IndicadorIe = IndicadorIe.Contribuinte });
         var fisica = new MovimentoFiscalDTO();
         fisica.ConfigurarFiscal(natureza, configuracao, empresa, new PessoaDTO { Natureza = NaturezaPessoa.Fisica });
@@ -118,7 +124,7 @@ public class MovimentoTests
         Assert.Equal(OperacaoConsumidor.ConsumidorFinal, fisica.Nfe.OperacaoConsumidor);
         Assert.Equal((ModeloDocumentoFiscal.NFe, FinalidadeEmissaoNfe.NFeNormal, CodigoRegimeTributario.SimplesNacional),
             (contribuinte.ModeloDocumentoFiscal, contribuinte.Nfe.FinalidadeEmissaoNfe, contribuinte.Nfe.RegimeTributario));
-        Assert.DoesNotContain("9", contribuinte.Nfe.Numero.ToString());
+        Assert.InRange(contribuinte.Nfe.Numero, 0, 99999999);
     }
 
     [Fact]

@@ -29,6 +29,11 @@ public class ServicoTests
         Assert.Equal(new[] { 3.33m, 3.33m, 3.34m }, servico.Itens.Select(x => x.ValorAcrescimo));
         Assert.Equal(new[] { 30.33m, 21.33m, 48.34m }, servico.Itens.Select(x => x.ValorTotal));
         Assert.Equal((10m, 10m, 100m), (servico.ValorDesconto, servico.ValorAcrescimo, servico.ValorSubTotal));
+
+        // Items worth nothing: the discount lands on the last one instead of a division by zero.
+        var gratis = new ServicoDTO { Itens = [new() { Quantidade = 1 }, new() { Quantidade = 2 }], ValorDesconto = 1m };
+        gratis.RatearValores();
+        Assert.Equal(new[] { 0m, 1m }, gratis.Itens.Select(x => x.ValorDesconto));
     }
 
     [Fact]

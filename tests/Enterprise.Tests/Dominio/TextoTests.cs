@@ -20,6 +20,7 @@ public class TextoTests
         Assert.True("11.222.333/0001-81".IsCnpj());
         Assert.False("11.222.333/0001-82".IsCnpj());
         Assert.False("1122233300018".IsCnpj());
+        Assert.False("11.222.333/0001-810".IsCnpj());
         Assert.Equal(("11.222.333/0001-81", "529.982.247-25", "123"), ("11222333000181".FormatDoc(), "52998224725".FormatDoc(), "123".FormatDoc()));
         Assert.Equal("11222333000181", " 11.222.333/0001-81 ".RemoveSpecialChars());
 
@@ -34,6 +35,7 @@ public class TextoTests
     {
         var telefones = new List<TelefoneDTO> { new() { DDD = "11", Numero = "5555-1234", Observacao = "loja" }, new() { DDD = "21", Numero = "99999-0000" } };
         Assert.Equal("(11) 5555-1234 / loja;(21) 99999-0000", telefones.ToTelefoneString(';'));
+        Assert.Equal(1155551234L, telefones[0].ToFoneNfe());
         var emails = new List<EmailDTO> { new() { Endereco = "a@x.com" }, new() { Endereco = "b@y.com" } };
         Assert.Equal("a@x.com; b@y.com", emails.ToEmailString(';'));
         Assert.Equal("a@x.com\nb@y.com", emails.ToEmailString());

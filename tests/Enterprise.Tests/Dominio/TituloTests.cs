@@ -47,9 +47,14 @@ public class TituloTests
 
         var parcelas = titulo.GerarParcelasCartaoCorporativo(fatura, 50m);
 
-        // 15 Mar 2026 is a Sunday; April takes the statement's date and May follows it.
-        Assert.Equal(new DateTime?[] { new(2026, 3, 16), new(2026, 4, 20), new(2026, 5, 20) }, parcelas.Select(x => x.DataVencimento));
+        // 15 Mar 2026 is a Sunday; April takes the statement's date and May is back on the 15th.
+        Assert.Equal(new DateTime?[] { new(2026, 3, 16), new(2026, 4, 20), new(2026, 5, 15) }, parcelas.Select(x => x.DataVencimento));
         Assert.All(parcelas, x => Assert.Equal(50m, x.Valor));
+
+        // A due day 30 falls on the last day of February.
+        var fevereiro = new TituloDTO { DataEmissao = new DateTime(2026, 2, 3), FormaPagamento = new FormaPagamentoDTO { Parcelas = 3 } };
+        var faturaMarco = new FaturaCartaoCorporativoDTO { VencimentoFatura = new DateTime(2026, 3, 30), Cartao = new CartaoCorporativoDTO { DiaFechamento = 10, DiaVencimento = 30 } };
+        Assert.Equal(new DateTime?[] { new(2026, 2, 28), new(2026, 3, 30), new(2026, 4, 30) }, fevereiro.GerarParcelasCartaoCorporativo(faturaMarco, 50m).Select(x => x.DataVencimento));
 
         fatura.VencimentoFatura = new DateTime(2026, 12, 15);
         Assert.Throws<Exception>(() => titulo.GerarParcelasCartaoCorporativo(fatura, 50m));
@@ -71,6 +76,16 @@ public class TituloTests
 
         item.GerarTitulo(cliente, empresa, new NaturezaTituloDTO { EmpresaEmitente = false });
         Assert.Equal("Maria", item.Titulo.Emitente.Nome);
+
+        // A card due on the 31st: each month's last day at most, always one month apart.
+        var cartao = new ItemPagamentoDTO { Valor = 40m, CartaoCorporativo = new ItemCartaoCorporativoDTO { DiaVencimento = 31 }, FormaPagamento = new FormaPagamentoDTO { Parcelas = 4 } };
+        cartao.GerarParcelas();
+        var mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+        Assert.All(cartao.Parcelas, x => Assert.InRange(x.DataVencimento!.Value, mes.AddMonths(x.Parcela).AddDays(-1), mes.AddMonths(x.Parcela)));
+        cartao.Parcelas = [new() { Parcela = 1, Valor = 40m, DataVencimento = new DateTime(2026, 4, 10) }];
+        cartao.FormaPagamento.Parcelas = 1;
+        cartao.GerarTitulo(cliente, empresa, new NaturezaTituloDTO());
+        Assert.Equal(new DateTime(2026, 4, 30), cartao.Titulo.ItemTitulos[0].DataVencimento);
 
         var copia = new PagamentoDTO { Itens = [item] }.Importar();
         var copiado = Assert.Single(copia.Itens);
@@ -154,6 +169,7 @@ public class TituloTests
         var item = Assert.Single(baixa.Itens);
         Assert.Equal((TipoBaixa.Banco, 101m, "Conta"), (item.TipoBaixa!.Value, item.ValorBaixa, item.LancamentoFinanceiro.ContaBancaria.Descricao));
         Assert.Equal(new[] { ("Tarifa", 2.5m), ("Juros", 1m) }, item.ItemTitulo.LancamentosFinanceiro!.Select(x => (x.TipoLancamentoFinanceiro.Descricao, x.Valor)));
+        Assert.Equal(101m, item.ItemTitulo.ValorPago);
     }
 
     [Fact]
