@@ -29,7 +29,7 @@ public class AuthenticationController
 
     public async Task<Result<string>> Authenticate(AuthenticationDTO dto, [CallerFilePath] string path = "", [CallerMemberName] string method = "", [CallerLineNumber] int lineNumber = 0)
     {
-        var result = await (await _client.PostAsJsonAsync("Authentication/Authenticate", dto)).ProcessStringResponse();
+        var result = await _client.PostStreamStringAsync("Authentication/Authenticate", dto);
         // Logs only the login, never the password-bearing DTO.
         LogResult(result, path, method, lineNumber, dto.Login);
         if (!result.IsSuccess) return result;

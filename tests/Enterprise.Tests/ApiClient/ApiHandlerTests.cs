@@ -123,6 +123,8 @@ public class ApiHandlerTests
             ApiHandler.SetClient();
 
             Assert.False(await ApiHandler.TestConnection());
+            var login = await ApiHandler.AuthenticationController().Authenticate(new AuthenticationDTO { Login = Servidor.Login, Password = Servidor.Senha });
+            Assert.Equal(ErrorCode.APIError, login.Error!.Code);
             var r = await ApiHandler.BancoController().Get(Guid.NewGuid());
             Assert.False(r.IsSuccess);
             Assert.Equal(ErrorCode.APIError, r.Error!.Code);
