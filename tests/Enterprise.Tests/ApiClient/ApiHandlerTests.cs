@@ -128,6 +128,7 @@ public class ApiHandlerTests
             var r = await ApiHandler.BancoController().Get(Guid.NewGuid());
             Assert.False(r.IsSuccess);
             Assert.Equal(ErrorCode.APIError, r.Error!.Code);
+            Assert.False((await ApiHandler.ProdutosController().GetGrupos()).IsSuccess);
         }
         finally
         {
