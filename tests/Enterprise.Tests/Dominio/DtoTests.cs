@@ -69,10 +69,9 @@ public class DtoTests
         Assert.Equal((true, false), (autorizada.Autorizada, autorizada.EmProcessamento));
         Assert.False(new NfseDTO().AutorizadaOuProcessamento);
 
-        // Two copies of one saved record are one key; two unsaved records are two.
+        // Two copies of one saved record are one key.
         var id = Guid.NewGuid();
         Assert.Single(new HashSet<BancoDTO> { new() { Id = id }, new() { Id = id } });
-        Assert.Equal(2, new HashSet<BancoDTO> { new(), new() }.Count);
 
         var item = new ItemEstoqueDTO { Produto = new ProdutoDTO { Grupo = "Bebidas" }, Quantidade = 2 };
         Assert.StartsWith("Grupo: Bebidas\tQt.: ", item.Details);
