@@ -8,10 +8,9 @@ namespace Dominio.Classes;
 /// values.
 /// </summary>
 public class ReajusteICMS : SingleEmpresaEntity
-
+{
     #region Dominio
 
-{
     public Cfop Cfop { get; set; }
 
     public CstICMS CstICMS { get; set; }

@@ -28,7 +28,7 @@ namespace Dominio.DTO
                 // Tested in this order, accents removed, and each check stops at the first prefix
                 // that matches. Any other or null Situacao maps to 1.
                 if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("operacao", StringComparison.CurrentCultureIgnoreCase) == true) return -1;
-                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("desconhecimento", StringComparison.CurrentCultureIgnoreCase) == true) return -2; ;
+                if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("desconhecimento", StringComparison.CurrentCultureIgnoreCase) == true) return -2;
                 if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("movimento", StringComparison.CurrentCultureIgnoreCase) == true) return 0;
                 if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("confirmacao", StringComparison.CurrentCultureIgnoreCase) == true) return 3;
                 if (Situacao?.RemoveDiacritics().RemoveSpecialChars().StartsWith("ciencia", StringComparison.CurrentCultureIgnoreCase) == true) return 2;

@@ -35,11 +35,11 @@ namespace Dominio.Extensions
                     itemBaixaTituloDto.LancamentoFinanceiro = new LancamentoFinanceiroDTO()
                     {
                         Valor = valorBaixa,
-                        Carteira = tipoBaixa == Dominio.Enumerations.TipoBaixa.Carteira ? carteira : null,
-                        ContaBancaria = tipoBaixa.GetValueOrDefault() == Dominio.Enumerations.TipoBaixa.Banco ? conta : null,
+                        Carteira = tipoBaixa == TipoBaixa.Carteira ? carteira : null,
+                        ContaBancaria = tipoBaixa.GetValueOrDefault() == TipoBaixa.Banco ? conta : null,
                         DataLancamento = baixaTitulo.DataBaixa,
-                        DataCadastro = new DateTime?(DateTime.Now),
-                        TipoLancamentoFinanceiro = tipoBaixa == Dominio.Enumerations.TipoBaixa.Carteira ? itemTitulo.NaturezaTitulo.TipoLancamentoFinanceiroCarteira : itemTitulo.NaturezaTitulo.TipoLancamentoFinanceiroBanco
+                        DataCadastro = DateTime.Now,
+                        TipoLancamentoFinanceiro = tipoBaixa == TipoBaixa.Carteira ? itemTitulo.NaturezaTitulo.TipoLancamentoFinanceiroCarteira : itemTitulo.NaturezaTitulo.TipoLancamentoFinanceiroBanco
                     };
                     itemTitulo.ValorPago += valorBaixa;
                     // Interest and late fee are booked only when the installment already carries
@@ -67,7 +67,7 @@ namespace Dominio.Extensions
             if (itemTitulo.Juros > 0M)
             {
                 LancamentoFinanceiroDTO lancamentoJuros = new LancamentoFinanceiroDTO();
-                lancamentoJuros.DataLancamento = new DateTime?(DateTime.Today);
+                lancamentoJuros.DataLancamento = DateTime.Today;
                 lancamentoJuros.Valor = itemTitulo.Juros.GetValueOrDefault();
                 lancamentoJuros.TipoLancamentoFinanceiro = tipoLancamentoJuros;
                 itemTitulo.LancamentosFinanceiro.Add(lancamentoJuros);
@@ -76,7 +76,7 @@ namespace Dominio.Extensions
             if (!(itemTitulo.Mora > 0M))
                 return;
             LancamentoFinanceiroDTO lancamentoMora = new LancamentoFinanceiroDTO();
-            lancamentoMora.DataLancamento = new DateTime?(DateTime.Today);
+            lancamentoMora.DataLancamento = DateTime.Today;
             lancamentoMora.Valor = itemTitulo.Mora.GetValueOrDefault();
             lancamentoMora.TipoLancamentoFinanceiro = tipoLancamentoMora;
             itemTitulo.LancamentosFinanceiro.Add(lancamentoMora);
@@ -102,15 +102,13 @@ namespace Dominio.Extensions
             DateTime today = DateTime.Today;
             if (!(dataVencimento < today) || itemTitulo.ValorPago != 0M)
                 return;
-            today = DateTime.Today;
-            dataVencimento = itemTitulo.DataVencimento;
             TimeSpan? atraso = today - dataVencimento;
             int dias = Math.Abs(atraso.Value.Days);
 
             // Interest is a flat percentage of the value: 1000 at 2% gives 20, whatever the delay.
-            itemTitulo.Juros = new decimal?(itemTitulo.Valor * (itemTitulo.JurosTitulo.GetValueOrDefault() / 100M));
+            itemTitulo.Juros = itemTitulo.Valor * (itemTitulo.JurosTitulo.GetValueOrDefault() / 100M);
             // The late fee grows per day. 1000 at 0.1% over 10 days late gives 10.
-            itemTitulo.Mora = new decimal?(dias * (itemTitulo.Valor * (itemTitulo.MoraTitulo.GetValueOrDefault() / 100M)));
+            itemTitulo.Mora = dias * (itemTitulo.Valor * (itemTitulo.MoraTitulo.GetValueOrDefault() / 100M));
         }
 
         public static void GerarItensBaixaTituloFromRetornoBoleto(this BaixaTituloDTO baixaTitulo, 
@@ -131,14 +129,14 @@ namespace Dominio.Extensions
                 ItemBaixaTituloDTO itemBaixaTituloDto = new ItemBaixaTituloDTO()
                 {
                     ItemTitulo = baixa.Boleto.ItemTitulo,
-                    TipoBaixa = new TipoBaixa?(TipoBaixa.Banco),
+                    TipoBaixa = TipoBaixa.Banco,
                     ValorBaixa = baixa.ValorPago,
                     LancamentoFinanceiro = new LancamentoFinanceiroDTO()
                     {
                         Valor = baixa.ValorPago,
                         ContaBancaria = baixa.Boleto.ConfiguracaoBoleto.ContaBancaria,
                         DataLancamento = baixaTitulo.DataBaixa,
-                        DataCadastro = new DateTime?(DateTime.Now),
+                        DataCadastro = DateTime.Now,
                         TipoLancamentoFinanceiro = baixa.Boleto.ItemTitulo.NaturezaTitulo.TipoLancamentoFinanceiroBanco
                     }
                 };

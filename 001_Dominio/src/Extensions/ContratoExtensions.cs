@@ -231,8 +231,8 @@ public static class ContratoExtensions
         if (!mes.HasValue)
             return DateTime.Today;
 
-        if (contrato.DiaFatura > DateTime.DaysInMonth(mes!.Value.Year, mes!.Value.Month))
-            return new(mes.Value.Year, mes.Value.Month, DateTime.DaysInMonth(mes!.Value.Year, mes!.Value.Month));
+        if (contrato.DiaFatura > DateTime.DaysInMonth(mes.Value.Year, mes.Value.Month))
+            return new(mes.Value.Year, mes.Value.Month, DateTime.DaysInMonth(mes.Value.Year, mes.Value.Month));
 
         return new(mes.Value.Year, mes.Value.Month, contrato.DiaFatura);
     }

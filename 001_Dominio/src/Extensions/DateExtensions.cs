@@ -26,20 +26,6 @@ public static class DateExtensions
     {
         var targetDate = DateTime.Today.AddDays(30);
 
-        // The year, month and day differences are computed but never used by the result.
-        int yearsDiff  = targetDate.Year  - birthDate.Year;
-        int monthsDiff = targetDate.Month - birthDate.Month;
-        int daysDiff   = targetDate.Day   - birthDate.Day;
-
-        if (daysDiff < 0)
-            monthsDiff -= 1;
-
-        while (monthsDiff < 0)
-        {
-            monthsDiff += 12;
-            yearsDiff  -= 1;
-        }
-
         // The next occurrence of the birthday; AddYears puts a 29 February one on 28 February in
         // a non-leap year.
         var nextBirthday      = birthDate.Date.AddYears(DateTime.Today.Year - birthDate.Year);

@@ -258,8 +258,8 @@ namespace Dominio.Extensions
             // Surcharge, expenses and freight are split evenly and rounded to cents. Example:
             // 10.00 over 3 items gives 3.33 each, and the missing 0.01 goes to the last item.
             decimal rateioAcrescimo = System.Math.Round(movimento.ValorAcrescimo / movimento.Itens.Count, 2);
-            decimal rateoDespesa = System.Math.Round(movimento.ValorDespesas / movimento.Itens.Count, 2);
-            decimal rateoFrete = System.Math.Round(movimento.ValorFrete / movimento.Itens.Count, 2);
+            decimal rateioDespesa = System.Math.Round(movimento.ValorDespesas / movimento.Itens.Count, 2);
+            decimal rateioFrete = System.Math.Round(movimento.ValorFrete / movimento.Itens.Count, 2);
             foreach (ItemMovimentoDTO item in movimento.Itens)
             {
                 decimal subTot = item.Quantidade * item.ValorUnitario;
@@ -269,8 +269,8 @@ namespace Dominio.Extensions
                 decimal perc = tot != 0M ? movimento.ValorDesconto / tot : 0M;
                 item.ValorDesconto = subTot * perc;
                 item.ValorAcrescimo = rateioAcrescimo;
-                item.ValorDespesas = rateoDespesa;
-                item.ValorFrete = rateoFrete;
+                item.ValorDespesas = rateioDespesa;
+                item.ValorFrete = rateioFrete;
             }
             // Any rounding remainder goes onto the last item, so the item sums match the header
             // amounts exactly. This can make the last item differ from the rest.
@@ -494,12 +494,12 @@ namespace Dominio.Extensions
             {
                 return quantidade;
             }
-            FatorConversaoDTO cUnidadeCom = produto.FatoresConversao?.FirstOrDefault(x => x.UnidadeCom == unidade);
-            if (cUnidadeCom == null)
+            FatorConversaoDTO fatorConversao = produto.FatoresConversao?.FirstOrDefault(x => x.UnidadeCom == unidade);
+            if (fatorConversao == null)
             {
                 return quantidade;
             }
-            return quantidade * cUnidadeCom.Fator;
+            return quantidade * fatorConversao.Fator;
         }
     }
 }

@@ -65,9 +65,9 @@ namespace Dominio.Extensions
 
         public static void CalcularTotais(this ServicoDTO servico)
         {
-            foreach (ItemServicoDTO itemMovimento in servico.Itens ?? new List<ItemServicoDTO>())
+            foreach (ItemServicoDTO itemServico in servico.Itens ?? new List<ItemServicoDTO>())
             {
-                itemMovimento.CalcularTotalItem();
+                itemServico.CalcularTotalItem();
             }
 
             // If Itens is null, the items count as zero and the Movimento values still apply.

@@ -19,12 +19,12 @@ namespace Dominio.Helper
 
             foreach(var file in files)
             {
-            using (var theArchive = zipArchive.CreateEntry(file.Key, CompressionLevel.SmallestSize).Open())
+            using (var entryStream = zipArchive.CreateEntry(file.Key, CompressionLevel.SmallestSize).Open())
             {
                 // Rewinds each source so a stream that was already written or read is copied in
                 // full.
                 file.Value.Position = 0;
-                file.Value.CopyTo(theArchive);
+                file.Value.CopyTo(entryStream);
             }
             }
             
