@@ -57,10 +57,10 @@ namespace ApiClient
             }
             // The test server differs only by port, so the same "api/" prefix applies to both. The
             // ERP_API_URL environment variable, when set, replaces both.
-            var _ip1 = Environment.GetEnvironmentVariable("ERP_API_URL") ?? (test ? _testip : _ip);
+            var ip = Environment.GetEnvironmentVariable("ERP_API_URL") ?? (test ? _testip : _ip);
             // The trailing slash matters: relative request paths are appended after "api/" instead
             // of replacing its last segment.
-            _client.BaseAddress = new Uri(_ip1 + "api/");
+            _client.BaseAddress = new Uri(ip + "api/");
             // Cleared before adding so the Accept header always holds exactly one JSON entry.
             _client.DefaultRequestHeaders.Accept.Clear();
             _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));

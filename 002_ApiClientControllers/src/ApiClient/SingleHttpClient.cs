@@ -183,8 +183,7 @@ namespace ApiClient
             {
                 this.CancelPendingRequests();
 
-                var error = new Error(ErrorCode.APIError, invalid.Message);
-                return Result<T>.Fail(error);
+                return Result<T>.Fail(new Error(ErrorCode.APIError, invalid.Message));
             }
             else
             {
@@ -197,8 +196,7 @@ namespace ApiClient
                         // Cancellation token was not cancelled with this TaskCanceledException means that a timeout occured
                         this.CancelPendingRequests();
                     }
-                    var error = new Error(ErrorCode.APIError, canceledException.Message);
-                    return Result<T>.Fail(error);
+                    return Result<T>.Fail(new Error(ErrorCode.APIError, canceledException.Message));
                 }
                 else if (exception is HttpRequestException requestException)
                 {
@@ -206,16 +204,13 @@ namespace ApiClient
                     // message falls through to APIError.
                     if (exception.Message.Contains("No connection could be made because the target machine actively refused it"))
                     {
-                        var error = new Error(ErrorCode.ServerOff, requestException.Message);
-                        return Result<T>.Fail(error);
+                        return Result<T>.Fail(new Error(ErrorCode.ServerOff, requestException.Message));
                     }
-                    var error1 = new Error(ErrorCode.APIError, requestException.Message);
-                    return Result<T>.Fail(error1);
+                    return Result<T>.Fail(new Error(ErrorCode.APIError, requestException.Message));
                 }
             }
 
-            var error2 = new Error(ErrorCode.APIError, exception.Message);
-            return Result<T>.Fail(error2);
+            return Result<T>.Fail(new Error(ErrorCode.APIError, exception.Message));
         }
     }
 }

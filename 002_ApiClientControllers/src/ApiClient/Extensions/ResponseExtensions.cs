@@ -26,8 +26,7 @@ public static class ResponseExtensions
         {
             // The caller owns the returned stream and must dispose of it; it reads the response
             // content directly.
-            var stream = await response.Content.ReadAsStreamAsync();
-            return stream;
+            return await response.Content.ReadAsStreamAsync();
         }
         else
         {

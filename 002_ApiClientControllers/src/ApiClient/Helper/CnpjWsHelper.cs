@@ -139,8 +139,6 @@ namespace ApiClient.Helper
             Pessoa pessoa = null;
             // A null cnpj requests the base address itself.
             var response = await _client.GetAsync(cnpj == null ? "" : cnpj);
-            // Buffers the body before it is deserialized below; the string itself is discarded.
-            await response.Content.ReadAsStringAsync();
             if (response.IsSuccessStatusCode)
             {
                 pessoa = await response.Content.ReadAsAsync<Pessoa>();
