@@ -28,16 +28,16 @@ namespace SingleImport
 
             // Settings may be null when no local file exists; the client then starts outside the
             // test environment.
-            Settings? BaseData = LocalFileHelper.LoadSettings();
+            Settings? settings = LocalFileHelper.LoadSettings();
 
             // The client is configured before any page is shown, so the login page already talks
             // to the right environment.
-            ApiClient.ApiHandler.SetClient(true, BaseData?.Teste == true, null);
+            ApiClient.ApiHandler.SetClient(true, settings?.Teste == true, null);
 
-            if (BaseData is not null)
+            if (settings is not null)
             {
 
-                if (BaseData.Teste == true)
+                if (settings.Teste == true)
                 {
                     this.Title += " - TESTE";
                 }

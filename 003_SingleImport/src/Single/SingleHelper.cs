@@ -25,33 +25,33 @@ namespace SingleImport.Single
             var itensEstoque = await postgresHelper.GetItems<ItemEstoque>(Queries.ITEM_ESTOQUE);
             var clientes = await postgresHelper.GetItems<Cliente>(Queries.CLIENTE);
             var fornecedores = await postgresHelper.GetItems<Fornecedor>(Queries.FORNECEDOR);
-            var fornecedores_produto = await postgresHelper.GetItems<FornecedorProduto>(Queries.FORNECEDOR_PRODUTO);
+            var fornecedoresProduto = await postgresHelper.GetItems<FornecedorProduto>(Queries.FORNECEDOR_PRODUTO);
             var cartoes = await postgresHelper.GetItems<Cartao>(Queries.CARTOES);
             var itensCartao = await postgresHelper.GetItems<ItemCartao>(Queries.ITENSCARTAO);
             var contasBancarias = await postgresHelper.GetItems<ContaBancaria>(Queries.CONTASBANCARIAS);
             var tributacoes = await postgresHelper.GetItems<Tributacao>(Queries.CONFIGURACAOTRIBUTACAO);
-            var seriesDocHelper = await postgresHelper.GetItems<SerieFiscal>(Queries.SERIEDOCUMENTOFISCAL);
+            var seriesFiscais = await postgresHelper.GetItems<SerieFiscal>(Queries.SERIEDOCUMENTOFISCAL);
 
-            var titulosHelper = await postgresHelper.GetItems<Titulo>(Queries.TITULO);
+            var titulos = await postgresHelper.GetItems<Titulo>(Queries.TITULO);
 
             // Lista de todos os telefones
-            var telefonesHelper = await postgresHelper.GetItems<Telefone>(Queries.TELEFONES);
+            var telefones = await postgresHelper.GetItems<Telefone>(Queries.TELEFONES);
 
             // Lista de todos os emails
-            var emailsHelper = await postgresHelper.GetItems<Email>(Queries.EMAILS);
+            var emails = await postgresHelper.GetItems<Email>(Queries.EMAILS);
 
             // Phones and emails are loaded once for everyone and matched here by id_pessoa. A
             // person with none gets an empty list, never null.
             foreach (var cliente in clientes)
             {
-                cliente.telefones = telefonesHelper.Where(x => x.id_pessoa == cliente.id_pessoa).ToList();
-                cliente.emails = emailsHelper.Where(x => x.id_pessoa == cliente.id_pessoa).ToList();
+                cliente.telefones = telefones.Where(x => x.id_pessoa == cliente.id_pessoa).ToList();
+                cliente.emails = emails.Where(x => x.id_pessoa == cliente.id_pessoa).ToList();
             }
 
             foreach (var fornecedor in fornecedores)
             {
-                fornecedor.telefones = telefonesHelper.Where(x => x.id_pessoa == fornecedor.id_pessoa).ToList();
-                fornecedor.emails = emailsHelper.Where(x => x.id_pessoa == fornecedor.id_pessoa).ToList();
+                fornecedor.telefones = telefones.Where(x => x.id_pessoa == fornecedor.id_pessoa).ToList();
+                fornecedor.emails = emails.Where(x => x.id_pessoa == fornecedor.id_pessoa).ToList();
             }
 
             // Card items whose id_cartao is null match no card. A card without items gets an empty
@@ -71,13 +71,13 @@ namespace SingleImport.Single
 
             Extensions.SetTributacoes(tributacoes);
 
-            entities.SeriesDocumentoFiscal = seriesDocHelper.ToDTO();
-            entities.Titulos = titulosHelper.ToDTO();
+            entities.SeriesDocumentoFiscal = seriesFiscais.ToDTO();
+            entities.Titulos = titulos.ToDTO();
 
             entities.FornecedoresProdutos = new System.Collections.Generic.List<FornecedorProdutoDTO>();
             // Each link compares the legacy ids against the DTO codes. An id with no match leaves
             // Fornecedor or Produto null. If codes repeat, the first match wins.
-            foreach (var item in fornecedores_produto)
+            foreach (var item in fornecedoresProduto)
             {
                 entities.FornecedoresProdutos.Add(new FornecedorProdutoDTO
                 {
