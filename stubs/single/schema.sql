@@ -1,5 +1,5 @@
 -- Stand-in schema of the legacy Single database: only the tables and columns that
--- 003_SingleImport/src/Single/Queries.cs reads, typed so that the Single/* row classes map
+-- SingleImport/Single/Queries.cs reads, typed so that the Single/* row classes map
 -- (their enums are integers). Not the real Single schema; tests and runs load their own rows.
 
 create table grupo_item (id_grupo_item integer primary key, descricao text);
